@@ -1,6 +1,5 @@
 using System;
 using Torvoza.Core;
-using System.Runtime.CompilerServices;
 
 namespace Torvoza.Kingshop.Api.Interface
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Data;
 using System.Reflection;
 using Torvoza.Core;
-using System.Runtime.CompilerServices;
 using Torvoza.Kingshop.Entity;
 
 namespace Torvoza.Kingshop.Api.Interface
